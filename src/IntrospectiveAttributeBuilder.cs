@@ -1,0 +1,6 @@
+namespace StrictEmit.Builders
+{
+    public class IntrospectiveAttributeBuilder
+    {
+    }
+}
